@@ -137,7 +137,7 @@ public class GameTests
     [Fact]
     public void TheBombPushesTheBallLeftOnceAndMarksIt()
     {
-        string output = Last(Run(Play, "hit Bomb Player", "wait 9"));
+        string output = Last(Run(Play, "hit Player Bomb", "wait 9"));
         Assert.Contains("Player (-1.64, 0.00) Hit Rubber Sphere_Controller\n", output);
         Assert.DoesNotContain("\nBomb ", output);
     }
