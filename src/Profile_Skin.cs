@@ -39,9 +39,8 @@ public class Profile_Skin : UnityEngine.MonoBehaviour {
         Surname = UnityEngine.GUI.TextField(new UnityEngine.Rect(180, 75, 100, 20), Surname, 50);
         UnityEngine.GUI.Label(new UnityEngine.Rect(80, 100, 100, 20), "Country:");
         Country = UnityEngine.GUI.TextField(new UnityEngine.Rect(180, 100, 100, 20), Country, 50);
-        // The button is drawn first, so the click is consumed even when a required field is empty;
-        // profile_name itself is not checked here.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(80, 140, 200, 50), "Save Profile") && (Name != string.Empty) && (Surname != string.Empty) && (Country != string.Empty)) {
+        // The button is drawn first, so the click is consumed even when a required field is empty.
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(80, 140, 200, 50), "Save Profile") && (profile_name != string.Empty) && (Name != string.Empty) && (Surname != string.Empty) && (Country != string.Empty)) {
             player_details.Add(profile_name);
             player_details.Add(Name);
             player_details.Add(Surname);

@@ -59,7 +59,7 @@ public class Sphere_Controller : UnityEngine.MonoBehaviour {
             renderer.material = Normal_materials[1];
             UnityEngine.MonoBehaviour.print("First hit at x: ");
         }
-        // Leaving right or falling below the bottom both end the run the same way.
+        // Leaving right or falling below the bottom both end the run the same way, and save once.
         if ((transform.position.x > rightmost)) {
             // Stored scores are copied into aList, then this run's Score is appended and the whole
             // list written back.
@@ -79,8 +79,7 @@ public class Sphere_Controller : UnityEngine.MonoBehaviour {
             PlayerPrefsX.SetIntArray(("Scores~" + Log_In.profile_name), iArray);
             // Scene 4 follows every ending of a run.
             UnityEngine.Application.LoadLevel(4);
-        }
-        if ((transform.position.y < bottommost)) {
+        } else if ((transform.position.y < bottommost)) {
             player_scores = ((UnityScript.Lang.Array)(PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name))));
             {
                 int _player_scores_iterator0 = 0;

@@ -51,6 +51,8 @@ public class GameTests
         string output = Run(new[] { "click Create New", "type 0 ann", "type 1 Ann", "type 3 NZ" }, "click Save Profile");
         Assert.StartsWith("level 1", Last(output));
         Assert.Empty(PlayerPrefsX.GetStringArray("ann"));
+        Assert.StartsWith("level 1", Last(Run(new[] { "click Create New", "type 1 Ann", "type 2 Lee", "type 3 NZ" }, "click Save Profile")));
+        Assert.Empty(PlayerPrefsX.GetStringArray(""));
         Assert.StartsWith("level 0", Last(Run(new[] { "click Create New" }, "click Log In")));
     }
 
@@ -114,6 +116,11 @@ public class GameTests
         Assert.Equal(new[] { 0, 1 }, PlayerPrefsX.GetIntArray("Scores~bob"));
         Assert.StartsWith("level 4", Last(Run(Play, "hold right 20", "wait 80")));
         Assert.Equal(new[] { 0, 1, 0 }, PlayerPrefsX.GetIntArray("Scores~bob"));
+        // Past the lower-right corner, which the stand-in's physics never reaches, the run saves once.
+        Run(Play, "touch Star");
+        UnityEngine.GameObject.FindWithTag("Player").transform.position = new UnityEngine.Vector3(7, -6, 0);
+        UnityEngine.GameObject.FindWithTag("Player").GetComponent<Sphere_Controller>().Update();
+        Assert.Equal(new[] { 0, 1, 0, 1 }, PlayerPrefsX.GetIntArray("Scores~bob"));
     }
 
     [Fact]
