@@ -118,8 +118,9 @@ public class GameTests
         Assert.Equal(new[] { 0, 1, 0 }, PlayerPrefsX.GetIntArray("Scores~bob"));
         // Past the lower-right corner, which the stand-in's physics never reaches, the run saves once.
         Run(Play, "touch Star");
-        UnityEngine.GameObject.FindWithTag("Player").transform.position = new UnityEngine.Vector3(7, -6, 0);
-        UnityEngine.GameObject.FindWithTag("Player").GetComponent<Sphere_Controller>().Update();
+        UnityEngine.GameObject ball = UnityEngine.GameObject.FindWithTag("Player");
+        ball.transform.position = new UnityEngine.Vector3(7, -6, 0);
+        ball.GetComponent<Sphere_Controller>().Update();
         Assert.Equal(new[] { 0, 1, 0, 1 }, PlayerPrefsX.GetIntArray("Scores~bob"));
     }
 
