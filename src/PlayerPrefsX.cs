@@ -37,7 +37,7 @@ public class PlayerPrefsX
     {
         byte[] bytes = new byte[1 + 4 * intArray.Length];
         bytes[0] = (byte)ArrayType.Int32;
-        c convert = Int32ArrayAdapter.Adapt(PlayerPrefsX.ConvertFromInt);
+        ArrayConverter convert = Int32ArrayAdapter.Adapt(PlayerPrefsX.ConvertFromInt);
         for (int i = 0; i < intArray.Length; i++)
         {
             convert(intArray, bytes, i);

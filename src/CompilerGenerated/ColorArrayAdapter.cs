@@ -1,21 +1,21 @@
 namespace CompilerGenerated {
     using System;
     /// <summary>
-    /// Wraps a delegate of type s so it can be called through c; arg0 must be a Color[] or the cast
+    /// Lets a ColorArrayConverter be called as an ArrayConverter; arg0 must be a Color[] or the cast
     /// throws.
     /// </summary>
     [System.Serializable()]
     sealed class ColorArrayAdapter {
-        public ColorArrayAdapter(s from) {
+        public ColorArrayAdapter(ColorArrayConverter from) {
             ColorArrayTarget = from;
         }
         public void Invoke(System.Collections.IList arg0, byte[] arg1, int arg2) {
             ColorArrayTarget((UnityEngine.Color[])arg0, arg1, arg2);
         }
-        public static c Adapt(s from) {
-            return new c(new ColorArrayAdapter(from).Invoke);
+        public static ArrayConverter Adapt(ColorArrayConverter from) {
+            return new ArrayConverter(new ColorArrayAdapter(from).Invoke);
         }
         
-        protected s ColorArrayTarget;
+        protected ColorArrayConverter ColorArrayTarget;
     }
 }

@@ -1,21 +1,21 @@
 namespace CompilerGenerated {
     using System;
     /// <summary>
-    /// Wraps a delegate of type aa so it can be called through d; arg0 must be a List&lt;float&gt;
+    /// Lets a FloatListConverter be called as a ListConverter; arg0 must be a List&lt;float&gt;
     /// or the cast throws.
     /// </summary>
     [System.Serializable()]
     sealed class FloatListAdapter {
-        public FloatListAdapter(aa from) {
+        public FloatListAdapter(FloatListConverter from) {
             FloatListTarget = from;
         }
         public void Invoke(System.Collections.IList arg0, byte[] arg1) {
             FloatListTarget((System.Collections.Generic.List<float>)arg0, arg1);
         }
-        public static d Adapt(aa from) {
-            return new d(new FloatListAdapter(from).Invoke);
+        public static ListConverter Adapt(FloatListConverter from) {
+            return new ListConverter(new FloatListAdapter(from).Invoke);
         }
         
-        protected aa FloatListTarget;
+        protected FloatListConverter FloatListTarget;
     }
 }

@@ -1,21 +1,21 @@
 namespace CompilerGenerated {
     using System;
     /// <summary>
-    /// Wraps a delegate of type p so it can be called through c; arg0 must be a Quaternion[] or the
+    /// Lets a QuaternionArrayConverter be called as an ArrayConverter; arg0 must be a Quaternion[] or the
     /// cast throws.
     /// </summary>
     [System.Serializable()]
     sealed class QuaternionArrayAdapter {
-        public QuaternionArrayAdapter(p from) {
+        public QuaternionArrayAdapter(QuaternionArrayConverter from) {
             QuaternionArrayTarget = from;
         }
         public void Invoke(System.Collections.IList arg0, byte[] arg1, int arg2) {
             QuaternionArrayTarget((UnityEngine.Quaternion[])arg0, arg1, arg2);
         }
-        public static c Adapt(p from) {
-            return new c(new QuaternionArrayAdapter(from).Invoke);
+        public static ArrayConverter Adapt(QuaternionArrayConverter from) {
+            return new ArrayConverter(new QuaternionArrayAdapter(from).Invoke);
         }
         
-        protected p QuaternionArrayTarget;
+        protected QuaternionArrayConverter QuaternionArrayTarget;
     }
 }

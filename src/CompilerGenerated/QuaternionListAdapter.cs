@@ -1,21 +1,21 @@
 namespace CompilerGenerated {
     using System;
     /// <summary>
-    /// Wraps a delegate of type ag so it can be called through d; arg0 must be a
+    /// Lets a QuaternionListConverter be called as a ListConverter; arg0 must be a
     /// List&lt;Quaternion&gt; or the cast throws.
     /// </summary>
     [System.Serializable()]
     sealed class QuaternionListAdapter {
-        public QuaternionListAdapter(ag from) {
+        public QuaternionListAdapter(QuaternionListConverter from) {
             QuaternionListTarget = from;
         }
         public void Invoke(System.Collections.IList arg0, byte[] arg1) {
             QuaternionListTarget((System.Collections.Generic.List<UnityEngine.Quaternion>)arg0, arg1);
         }
-        public static d Adapt(ag from) {
-            return new d(new QuaternionListAdapter(from).Invoke);
+        public static ListConverter Adapt(QuaternionListConverter from) {
+            return new ListConverter(new QuaternionListAdapter(from).Invoke);
         }
         
-        protected ag QuaternionListTarget;
+        protected QuaternionListConverter QuaternionListTarget;
     }
 }

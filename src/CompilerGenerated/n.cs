@@ -1,7 +1,0 @@
-namespace CompilerGenerated {
-    using System;
-    /// <summary>
-    /// Delegate type that the array adapters take or return.
-    /// </summary>
-    delegate void n(UnityEngine.Vector3[] arg0, byte[] arg1, int arg2);
-}

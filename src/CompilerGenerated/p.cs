@@ -1,7 +1,0 @@
-namespace CompilerGenerated {
-    using System;
-    /// <summary>
-    /// Delegate type that the array adapters take or return.
-    /// </summary>
-    delegate void p(UnityEngine.Quaternion[] arg0, byte[] arg1, int arg2);
-}

@@ -1,7 +1,0 @@
-namespace CompilerGenerated {
-    using System;
-    /// <summary>
-    /// Delegate type that the array adapters take or return.
-    /// </summary>
-    delegate void s(UnityEngine.Color[] arg0, byte[] arg1, int arg2);
-}
