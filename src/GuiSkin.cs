@@ -16,7 +16,7 @@ public class GuiSkin : UnityEngine.MonoBehaviour
     {
         UnityEngine.GUI.color = UnityEngine.Color.black;
         // The profile array is read again on every GUI pass, once per frame or more.
-        this.player_details = (UnityScript.Lang.Array)(System.Array)PlayerPrefsX.GetStringArray(Log_In.profile_name);
+        this.player_details = PlayerPrefsX.GetStringArray(Log_In.profile_name);
         // Expects the saved array to hold at least three entries, with the two name parts at
         // indexes 1 and 2.
         UnityEngine.GUI.Label(new UnityEngine.Rect(20.0f, 20.0f, 300.0f, 150.0f), "Welcome: " + this.player_details[1] + " " + this.player_details[2]);

@@ -20,7 +20,7 @@ public class Scores : UnityEngine.MonoBehaviour {
         UnityEngine.GUI.Label(new UnityEngine.Rect(80, 25, 100, 20), "High Scores:");
         // Reloaded from PlayerPrefsX on every OnGUI call, which Unity may make several times per
         // frame.
-        player_scores = ((UnityScript.Lang.Array)(PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name))));
+        player_scores = PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name));
         // Sort is ascending, so Reverse puts the highest first; for 3, 9, 5 the labels read 9, 5,
         // 3.
         player_scores.Sort().Reverse();

@@ -63,7 +63,7 @@ public class Sphere_Controller : UnityEngine.MonoBehaviour {
         if ((transform.position.x > rightmost)) {
             // Stored scores are copied into aList, then this run's Score is appended and the whole
             // list written back.
-            player_scores = ((UnityScript.Lang.Array)(PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name))));
+            player_scores = PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name));
             {
                 int _player_scores_iterator_ = 0;
                 while ((_player_scores_iterator_ < player_scores.length)) {
@@ -80,7 +80,7 @@ public class Sphere_Controller : UnityEngine.MonoBehaviour {
             // Scene 4 follows every ending of a run.
             UnityEngine.Application.LoadLevel(4);
         } else if ((transform.position.y < bottommost)) {
-            player_scores = ((UnityScript.Lang.Array)(PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name))));
+            player_scores = PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name));
             {
                 int _player_scores_iterator0 = 0;
                 while ((_player_scores_iterator0 < player_scores.length)) {
@@ -117,7 +117,7 @@ public class Sphere_Controller : UnityEngine.MonoBehaviour {
         if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(otherObject.gameObject.tag, "Spike"))) {
             // Destroy takes effect at the end of the frame, so the score save below still runs.
             UnityEngine.Object.Destroy(gameObject);
-            player_scores = ((UnityScript.Lang.Array)(PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name))));
+            player_scores = PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name));
             {
                 int _player_scores_iterator = 0;
                 while ((_player_scores_iterator < player_scores.length)) {
@@ -152,7 +152,7 @@ public class Sphere_Controller : UnityEngine.MonoBehaviour {
             UnityEngine.Application.LoadLevel(6);
         }
         if ((Boo.Lang.Runtime.RuntimeServices.EqualityOperator(otherObject.gameObject.tag, "Home_Level_3"))) {
-            player_scores = ((UnityScript.Lang.Array)(PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name))));
+            player_scores = PlayerPrefsX.GetIntArray(("Scores~" + Log_In.profile_name));
             {
                 int _player_scores_iterator0 = 0;
                 while ((_player_scores_iterator0 < player_scores.length)) {
