@@ -119,7 +119,7 @@ public class Program
         }
     }
 
-    // Opens a level: its objects as ../shared/PLAN.md lists them, Start on each script, and its
+    // Opens a level: the objects that its scripts look up, Start on each script, and its
     // first frame.
     static void Load(int index)
     {

@@ -5,7 +5,7 @@ using Xunit;
 // The scripts share static state, so the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Each job of ../shared/PLAN.md, driven through the start with the commands a player types.
+// What a player can do on each screen, driven through the start with the commands a player types.
 public class GameTests
 {
     static readonly string[] LogIn = { "type 0 bob", "click Load Profile" };
